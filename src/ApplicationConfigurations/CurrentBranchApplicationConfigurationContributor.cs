@@ -1,0 +1,31 @@
+using System.Threading.Tasks;
+using Ixtetor.Vcp.AspNetCore.Mvc.MultiBranches;
+using Ixtetor.Vcp.Data;
+using Ixtetor.Vcp.MultiBranches;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Ixtetor.Vcp.AspNetCore.Mvc.ApplicationConfigurations
+{
+    public class CurrentBranchApplicationConfigurationContributor : IApplicationConfigurationContributor
+    {
+        public Task ContributeAsync(ApplicationConfigurationContributorContext context)
+        {
+            // GetRequiredService throws if no ICurrentBranch is registered, so configuration
+            // building fails rather than sending an empty branch.
+            var currentCurrentBranch = context.ServiceProvider.GetRequiredService<ICurrentBranch>();
+
+            var currentBranch = new CurrentBranchDto
+            {
+                Id = currentCurrentBranch.Id,
+                Name = currentCurrentBranch.Name,
+                IsAvailable = currentCurrentBranch.IsAvailable
+            };
+
+            // The client reads this under the key "currentBranch"; renaming the key breaks client
+            // code that looks it up.
+            context.ApplicationConfiguration.SetProperty("currentBranch", currentBranch);
+
+            return Task.CompletedTask;
+        }
+    }
+}
