@@ -1,0 +1,6 @@
+namespace Ixtetor.Vcp.Application.Services
+{
+    public interface IApplicationService
+    {
+    }
+}

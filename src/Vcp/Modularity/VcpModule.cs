@@ -1,0 +1,6 @@
+namespace Ixtetor.Vcp.Modularity
+{
+    public abstract class VcpModule
+    {
+    }
+}

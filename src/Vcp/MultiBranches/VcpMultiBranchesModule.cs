@@ -1,0 +1,8 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace Ixtetor.Vcp.MultiBranches
+{
+    public class VcpMultiBranchesModule : VcpModule
+    {
+    }
+}
