@@ -12,18 +12,18 @@ namespace Ixtetor.Vcp.AspNetCore.Mvc.ApplicationConfigurations
         {
             // GetRequiredService throws if no ICurrentBranch is registered, so configuration
             // building fails rather than sending an empty branch.
-            var currentCurrentBranch = context.ServiceProvider.GetRequiredService<ICurrentBranch>();
+            var currentBranch = context.ServiceProvider.GetRequiredService<ICurrentBranch>();
 
-            var currentBranch = new CurrentBranchDto
+            var currentBranchDto = new CurrentBranchDto
             {
-                Id = currentCurrentBranch.Id,
-                Name = currentCurrentBranch.Name,
-                IsAvailable = currentCurrentBranch.IsAvailable
+                Id = currentBranch.Id,
+                Name = currentBranch.Name,
+                IsAvailable = currentBranch.IsAvailable
             };
 
             // The client reads this under the key "currentBranch"; renaming the key breaks client
             // code that looks it up.
-            context.ApplicationConfiguration.SetProperty("currentBranch", currentBranch);
+            context.ApplicationConfiguration.SetProperty("currentBranch", currentBranchDto);
 
             return Task.CompletedTask;
         }
